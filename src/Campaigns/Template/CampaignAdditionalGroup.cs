@@ -1,6 +1,6 @@
-namespace Campaign.Management.Contracts.Campaigns.Template;
-
 using Campaign.Contracts;
+
+namespace Campaign.Management.Contracts.Campaigns.Template;
 
 /// <summary>
 /// Criteria-based product group tied to CampaignProductCode, optionally rewardable.

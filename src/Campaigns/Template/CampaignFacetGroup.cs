@@ -1,6 +1,6 @@
-namespace Campaign.Management.Contracts.Campaigns.Template;
-
 using Campaign.Contracts;
+
+namespace Campaign.Management.Contracts.Campaigns.Template;
 
 /// <summary>
 /// Facet-selected product group; FacetsCount may be null, and IsRewardable marks whether it earns

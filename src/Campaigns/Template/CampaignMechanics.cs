@@ -1,7 +1,7 @@
-namespace Campaign.Management.Contracts.Campaigns.Template;
-
 using Campaign.Contracts.Mechanics;
 using Campaign.Management.Contracts.Mechanics;
+
+namespace Campaign.Management.Contracts.Campaigns.Template;
 
 /// <summary>
 /// Immutable template record; the nullable mechanics settings may be absent, while Stages,
