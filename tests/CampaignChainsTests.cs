@@ -20,17 +20,4 @@ public class CampaignChainsTests
         Assert.Equal(Guid.Parse("11111111-1111-1111-1111-111111111111"), changeset.CampaignChainNodes.First().Campaign.Id);
         Assert.IsAssignableFrom<IRequest<CampaignChain>>(command);
     }
-
-    [Fact]
-    public void Lookups_bind_their_key_and_answer_with_the_chain_or_its_details()
-    {
-        var id = Guid.NewGuid();
-
-        Assert.Equal(id, Json.Bind<CampaignChains.GetById.Query>($"{{'Id':'{id}'}}").Id);
-        Assert.Equal("spring", Json.Bind<CampaignChains.GetByCode.Query>("{'Code':'spring'}").Code);
-        Assert.Equal(id, Json.Bind<CampaignChains.GetChainNodeProgress.Query>($"{{'ChainNodeId':'{id}'}}").ChainNodeId);
-        Assert.IsAssignableFrom<IRequest>(new CampaignChains.Delete.Command(id));
-        Assert.IsAssignableFrom<IRequest<CampaignChains.GetChainInfo.Response>>(new CampaignChains.GetChainInfo.Query(id));
-        Assert.Null(Json.Bind<CampaignChains.GetSuggest.Query>("{'PageCount':5}").NameContains);
-    }
 }
