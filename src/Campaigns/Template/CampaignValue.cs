@@ -8,6 +8,6 @@ public record CampaignValue<T>(T Value, bool IsTemplateValue)
     /// </summary>
     public CampaignValueDateTime ToDateTime(DateTimeKind kind) =>
         Value is not null
-            ? new CampaignValueDateTime(DateTime.SpecifyKind(((object)Value as DateTime?).Value, kind), IsTemplateValue)
+            ? new CampaignValueDateTime(DateTime.SpecifyKind((Value as DateTime?).Value, kind), IsTemplateValue)
             : new CampaignValueDateTime(default, IsTemplateValue);
 }
